@@ -1,0 +1,9 @@
+namespace GALRIVAN.Fensatro.Entities
+{
+    public class ChucDanh
+    {
+        public Guid Id { get; set; }
+        public string TenChucDanh { get; set; }
+        public string GhiChu { get; set; }
+    }
+}

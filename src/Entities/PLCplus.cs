@@ -1,0 +1,14 @@
+namespace GALRIVAN.Fensatro.Entities
+{
+    public class PLCplus
+    {
+        public Guid Id { get; set; }
+        public Guid IDHopDong { get; set; }
+        public string SoPL { get; set; }
+        public DateTime NgayKy { get; set; }
+        public double TienKyQuy { get; set; }
+        public string GhiChu { get; set; }
+        public DateTime NgayThanhLy { get; set; }
+        public string LyDoThanhLy { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace GALRIVAN.Fensatro.Entities
+{
+    public class PhongBan
+    {
+        public Guid Id { get; set; }
+        public string TenPhongBan { get; set; }
+        public string GhiChu { get; set; }
+    }
+}

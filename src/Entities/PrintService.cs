@@ -1,0 +1,8 @@
+namespace GALRIVAN.Fensatro.Entities
+{
+    public class PrintService
+    {
+        public Guid Id { get; set; }
+        public string PrintServiceName { get; set; }
+    }
+}

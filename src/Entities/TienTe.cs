@@ -1,0 +1,8 @@
+namespace GALRIVAN.Fensatro.Entities
+{
+    public class TienTe
+    {
+        public Guid Id { get; set; }
+        public string TenTienTe { get; set; }
+    }
+}
