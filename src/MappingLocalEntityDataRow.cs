@@ -28,9 +28,9 @@ namespace GALRIVAN.Fensatro.Mapping
             en.Id = Common.ParseGuid(row["IDActionLog"] + "");
             en.Username = row["Username"] + "";
             en.ActionLogName = row["ActionLogName"] + "";
-            // The DateTime column is formatted to text and parsed back. The result depends on
-            // Common.ParseDateTime accepting the current culture's DateTime.ToString() output.
-            en.ActionLogTime = Common.ParseDateTime(row["ActionLogTime"] + "");
+            // The DateTime cell is handed to Common.ParseDateTime as it is, so its fraction of a
+            // second is kept. Only a text cell is parsed, in the current culture.
+            en.ActionLogTime = Common.ParseDateTime(row["ActionLogTime"]);
             return en;
         }
         /// <summary>
@@ -103,9 +103,9 @@ namespace GALRIVAN.Fensatro.Mapping
             en.MucUuTien = Common.ParseInt(row["MucUuTien"] + "");
             en.IDLoaiCV = Common.ParseGuid(row["IDLoaiCV"] + "");
             en.IDTinhTrang = Common.ParseGuid(row["IDTinhTrang"] + "");
-            en.NgayBatDau = Common.ParseDateTime(row["NgayBatDau"] + "");
-            en.NgayKetThuc = Common.ParseDateTime(row["NgayKetThuc"] + "");
-            en.NgayHetHan = Common.ParseDateTime(row["NgayHetHan"] + "");
+            en.NgayBatDau = Common.ParseDateTime(row["NgayBatDau"]);
+            en.NgayKetThuc = Common.ParseDateTime(row["NgayKetThuc"]);
+            en.NgayHetHan = Common.ParseDateTime(row["NgayHetHan"]);
             en.IDNguoiLap = Common.ParseGuid(row["IDNguoiLap"] + "");
             en.IDNguoiThucHien = Common.ParseGuid(row["IDNguoiThucHien"] + "");
             en.GhiChu = row["GhiChu"] + "";
@@ -198,7 +198,7 @@ namespace GALRIVAN.Fensatro.Mapping
             DonHang en = new DonHang();
             en.Id = Common.ParseGuid(row["IDDonHang"] + "");
             en.SoDonHang = row["SoDonHang"] + "";
-            en.NgayTiepNhan = Common.ParseDateTime(row["NgayTiepNhan"] + "");
+            en.NgayTiepNhan = Common.ParseDateTime(row["NgayTiepNhan"]);
             en.IDKhachHang = Common.ParseGuid(row["IDKhachHang"] + "");
             en.IDLoaiDV = Common.ParseGuid(row["IDLoaiDV"] + "");
             en.NoiDung = row["NoiDung"] + "";
@@ -252,8 +252,8 @@ namespace GALRIVAN.Fensatro.Mapping
             return row;
         }
         /// <summary>
-        /// Both expiry dates pass through Common.ParseDateTime on their string form. A DBNull date
-        /// arrives there as "".
+        /// Both expiry dates pass through Common.ParseDateTime. A DBNull date arrives there as
+        /// DBNull.
         /// </summary>
         public static EPIRB ToEntityEPIRB(DataRow row)
         {
@@ -264,8 +264,8 @@ namespace GALRIVAN.Fensatro.Mapping
             en.IDChungLoaiTB = Common.ParseGuid(row["IDChungLoaiTB"] + "");
             en.Serial = row["Serial"] + "";
             en.IDNhaSXTB = Common.ParseGuid(row["IDNhaSXTB"] + "");
-            en.NgayHetHanPin = Common.ParseDateTime(row["NgayHetHanPin"] + "");
-            en.NgayHetHanThietBiPhong = Common.ParseDateTime(row["NgayHetHanThietBiPhong"] + "");
+            en.NgayHetHanPin = Common.ParseDateTime(row["NgayHetHanPin"]);
+            en.NgayHetHanThietBiPhong = Common.ParseDateTime(row["NgayHetHanThietBiPhong"]);
             en.GhiChu = row["GhiChu"] + "";
             return en;
         }
@@ -329,7 +329,7 @@ namespace GALRIVAN.Fensatro.Mapping
         }
         /// <summary>
         /// TyGia and TienDV are unboxed and must be non-null doubles. The remaining columns are
-        /// parsed from text and tolerate DBNull, as far as the parse helpers accept "".
+        /// parsed and tolerate DBNull, as far as the parse helpers accept it.
         /// </summary>
         public static HopDong ToEntityHopDong(DataRow row)
         {
@@ -342,11 +342,11 @@ namespace GALRIVAN.Fensatro.Mapping
             // A direct unbox requires a boxed double. A DBNull or decimal TyGia throws
             // InvalidCastException.
             en.TyGia = (double)row["TyGia"];
-            en.NgayKy = Common.ParseDateTime(row["NgayKy"] + "");
+            en.NgayKy = Common.ParseDateTime(row["NgayKy"]);
             en.IDDonViKy = Common.ParseGuid(row["IDDonViKy"] + "");
-            // An empty NgayThanhLy cell is handed to Common.ParseDateTime as "". Whatever that
-            // helper returns for "" is what the entity sees.
-            en.NgayThanhLy = Common.ParseDateTime(row["NgayThanhLy"] + "");
+            // An empty NgayThanhLy cell is handed to Common.ParseDateTime as DBNull. Whatever that
+            // helper returns for it is what the entity sees.
+            en.NgayThanhLy = Common.ParseDateTime(row["NgayThanhLy"]);
             en.LyDoThanhLy = row["LyDoThanhLy"] + "";
             // The DaGuiHoaDon column is kept as an int rather than a bool, and is written back as
             // that int.
@@ -355,7 +355,7 @@ namespace GALRIVAN.Fensatro.Mapping
             // TienDV must also hold a non-null double, or the unbox throws.
             en.TienDV = (double)row["TienDV"];
             en.TenPhuongTien = row["TenPhuongTien"] + "";
-            en.NgayHetHan = Common.ParseDateTime(row["NgayHetHan"] + "");
+            en.NgayHetHan = Common.ParseDateTime(row["NgayHetHan"]);
             return en;
         }
         public static DataRow ToDataRowHopDong(HopDong en, DataRow row)
@@ -461,7 +461,7 @@ namespace GALRIVAN.Fensatro.Mapping
             en.IDTinhTrang = Common.ParseGuid(row["IDTinhTrang"] + "");
             en.NoiDung = row["NoiDung"] + "";
             en.IDNguoiThucHien = Common.ParseGuid(row["IDNguoiThucHien"] + "");
-            en.NgayTiepNhan = Common.ParseDateTime(row["NgayTiepNhan"] + "");
+            en.NgayTiepNhan = Common.ParseDateTime(row["NgayTiepNhan"]);
             en.NguoiLienHe = row["NguoiLienHe"] + "";
             en.NoiDungXuLy = row["NoiDungXuLy"] + "";
             en.NguoiXuLy = row["NguoiXuLy"] + "";
@@ -686,7 +686,7 @@ namespace GALRIVAN.Fensatro.Mapping
             en.IDRow = Common.ParseGuid(row["IDRow"] + "");
             en.Table = row["Table"] + "";
             en.IDNguoiUpdate = Common.ParseGuid(row["IDNguoiUpdate"] + "");
-            en.NgayUpdate = Common.ParseDateTime(row["NgayUpdate"] + "");
+            en.NgayUpdate = Common.ParseDateTime(row["NgayUpdate"]);
             en.Username = row["Username"] + "";
             return en;
         }
@@ -704,7 +704,7 @@ namespace GALRIVAN.Fensatro.Mapping
         {
             LogError en = new LogError();
             en.Id = Common.ParseGuid(row["IDLogError"] + "");
-            en.InDate = Common.ParseDateTime(row["InDate"] + "");
+            en.InDate = Common.ParseDateTime(row["InDate"]);
             en.IDUser = Common.ParseGuid(row["IDUser"] + "");
             en.Username = row["Username"] + "";
             en.Message = row["Message"] + "";
@@ -775,7 +775,7 @@ namespace GALRIVAN.Fensatro.Mapping
             en.HoTen = row["HoTen"] + "";
             en.IDChucVu = Common.ParseGuid(row["IDChucVu"] + "");
             en.IDPhongBan = Common.ParseGuid(row["IDPhongBan"] + "");
-            en.NgaySinh = Common.ParseDateTime(row["NgaySinh"] + "");
+            en.NgaySinh = Common.ParseDateTime(row["NgaySinh"]);
             en.DienThoaiCoQuan = row["DienThoaiCoQuan"] + "";
             en.Fax = row["Fax"] + "";
             en.DienThoaiNha = row["DienThoaiNha"] + "";
@@ -924,11 +924,11 @@ namespace GALRIVAN.Fensatro.Mapping
             en.Id = Common.ParseGuid(row["IDPLCplus"] + "");
             en.IDHopDong = Common.ParseGuid(row["IDHopDong"] + "");
             en.SoPL = row["SoPL"] + "";
-            en.NgayKy = Common.ParseDateTime(row["NgayKy"] + "");
+            en.NgayKy = Common.ParseDateTime(row["NgayKy"]);
             // A DBNull or non-double TienKyQuy throws InvalidCastException.
             en.TienKyQuy = (double)row["TienKyQuy"];
             en.GhiChu = row["GhiChu"] + "";
-            en.NgayThanhLy = Common.ParseDateTime(row["NgayThanhLy"] + "");
+            en.NgayThanhLy = Common.ParseDateTime(row["NgayThanhLy"]);
             en.LyDoThanhLy = row["LyDoThanhLy"] + "";
             return en;
         }
@@ -968,7 +968,7 @@ namespace GALRIVAN.Fensatro.Mapping
             return row;
         }
         /// <summary>
-        /// TienCap is unboxed, while all other PLIMN columns go through text parsing.
+        /// TienCap is unboxed, while all other PLIMN columns go through the parse helpers or text.
         /// </summary>
         public static PLIMN ToEntityPLIMN(DataRow row)
         {
@@ -980,9 +980,9 @@ namespace GALRIVAN.Fensatro.Mapping
             en.IDLoaiThietbi = Common.ParseGuid(row["IDLoaiThietbi"] + "");
             en.IDChungLoaiThietBi = Common.ParseGuid(row["IDChungLoaiThietBi"] + "");
             en.Serial = row["Serial"] + "";
-            en.NgayCap = Common.ParseDateTime(row["NgayCap"] + "");
-            en.NgayHoaMang = Common.ParseDateTime(row["NgayHoaMang"] + "");
-            en.NgayHuyHoaMang = Common.ParseDateTime(row["NgayHuyHoaMang"] + "");
+            en.NgayCap = Common.ParseDateTime(row["NgayCap"]);
+            en.NgayHoaMang = Common.ParseDateTime(row["NgayHoaMang"]);
+            en.NgayHuyHoaMang = Common.ParseDateTime(row["NgayHuyHoaMang"]);
             // This cell must hold a non-null double, or the cast throws.
             en.TienCap = (double)row["TienCap"];
             en.GhiChu = row["GhiChu"] + "";
@@ -1039,7 +1039,7 @@ namespace GALRIVAN.Fensatro.Mapping
             en.Id = Common.ParseGuid(row["IDPLInmarsat"] + "");
             en.IDHopDong = Common.ParseGuid(row["IDHopDong"] + "");
             en.SoPL = row["SoPL"] + "";
-            en.NgayKy = Common.ParseDateTime(row["NgayKy"] + "");
+            en.NgayKy = Common.ParseDateTime(row["NgayKy"]);
             en.TenTau = row["TenTau"] + "";
             en.IDChungLoaiThietBi = Common.ParseGuid(row["IDChungLoaiThietBi"] + "");
             en.Serial = row["Serial"] + "";
@@ -1047,7 +1047,7 @@ namespace GALRIVAN.Fensatro.Mapping
             // A DBNull or non-double TienKyQuy throws InvalidCastException here.
             en.TienKyQuy = (double)row["TienKyQuy"];
             en.GhiChu = row["GhiChu"] + "";
-            en.NgayThanhLy = Common.ParseDateTime(row["NgayThanhLy"] + "");
+            en.NgayThanhLy = Common.ParseDateTime(row["NgayThanhLy"]);
             en.LyDoThanhLy = row["LyDoThanhLy"] + "";
             return en;
         }
@@ -1127,7 +1127,7 @@ namespace GALRIVAN.Fensatro.Mapping
             en.Id = Common.ParseGuid(row["IDPLKyThuat"] + "");
             en.IDHopDong = Common.ParseGuid(row["IDHopDong"] + "");
             en.TenTau = row["TenTau"] + "";
-            en.NgayHetHanHD = Common.ParseDateTime(row["NgayHetHanHD"] + "");
+            en.NgayHetHanHD = Common.ParseDateTime(row["NgayHetHanHD"]);
             // TienDV must be a non-null double, or the unbox throws.
             en.TienDV = (double)row["TienDV"];
             en.GhiChu = row["GhiChu"] + "";
@@ -1175,7 +1175,7 @@ namespace GALRIVAN.Fensatro.Mapping
             PLMMSI en = new PLMMSI();
             en.Id = Common.ParseGuid(row["IDPLMMSI"] + "");
             en.IDHopDong = Common.ParseGuid(row["IDHopDong"] + "");
-            en.NgayCapMa = Common.ParseDateTime(row["NgayCapMa"] + "");
+            en.NgayCapMa = Common.ParseDateTime(row["NgayCapMa"]);
             en.TenTau = row["TenTau"] + "";
             en.HoHieu = row["HoHieu"] + "";
             en.IDLoaiPhuongTien = Common.ParseGuid(row["IDLoaiPhuongTien"] + "");
@@ -1205,7 +1205,7 @@ namespace GALRIVAN.Fensatro.Mapping
             en.IDMauSacThanTau = Common.ParseGuid(row["IDMauSacThanTau"] + "");
             en.IDMauSacCabin = Common.ParseGuid(row["IDMauSacCabin"] + "");
             en.IDCoQuanDangKiem = Common.ParseGuid(row["IDCoQuanDangKiem"] + "");
-            en.NgayCapChungNhanDangKiem = Common.ParseDateTime(row["NgayCapChungNhanDangKiem"] + "");
+            en.NgayCapChungNhanDangKiem = Common.ParseDateTime(row["NgayCapChungNhanDangKiem"]);
             en.PhuongTienCuuSinh = row["PhuongTienCuuSinh"] + "";
             en.Email = row["Email"] + "";
             return en;
@@ -1254,13 +1254,13 @@ namespace GALRIVAN.Fensatro.Mapping
             en.Id = Common.ParseGuid(row["IDPLVT02"] + "");
             en.IDHopDong = Common.ParseGuid(row["IDHopDong"] + "");
             en.SoPL = row["SoPL"] + "";
-            en.NgayKy = Common.ParseDateTime(row["NgayKy"] + "");
+            en.NgayKy = Common.ParseDateTime(row["NgayKy"]);
             en.TenTau = row["TenTau"] + "";
             en.IMN = row["IMN"] + "";
             // A DBNull or non-double TienKyQuy throws InvalidCastException.
             en.TienKyQuy = (double)row["TienKyQuy"];
             en.GhiChu = row["GhiChu"] + "";
-            en.NgayThanhLy = Common.ParseDateTime(row["NgayThanhLy"] + "");
+            en.NgayThanhLy = Common.ParseDateTime(row["NgayThanhLy"]);
             en.LyDoThanhLy = row["LyDoThanhLy"] + "";
             en.IMNs = row["IMNs"] + "";
             return en;
@@ -1286,13 +1286,13 @@ namespace GALRIVAN.Fensatro.Mapping
             en.Id = Common.ParseGuid(row["IDPLVTDHangHai"] + "");
             en.IDHopDong = Common.ParseGuid(row["IDHopDong"] + "");
             en.SoPL = row["SoPL"] + "";
-            en.NgayKy = Common.ParseDateTime(row["NgayKy"] + "");
+            en.NgayKy = Common.ParseDateTime(row["NgayKy"]);
             en.TenTau = row["TenTau"] + "";
             en.SoThueBao = row["SoThueBao"] + "";
             // TienKyQuy must be a non-null double, or the cast throws.
             en.TienKyQuy = (double)row["TienKyQuy"];
             en.GhiChu = row["GhiChu"] + "";
-            en.NgayThanhLy = Common.ParseDateTime(row["NgayThanhLy"] + "");
+            en.NgayThanhLy = Common.ParseDateTime(row["NgayThanhLy"]);
             en.LyDoThanhLy = row["LyDoThanhLy"] + "";
             return en;
         }
@@ -1317,7 +1317,7 @@ namespace GALRIVAN.Fensatro.Mapping
             en.IDPLVTDHangHai = Common.ParseGuid(row["IDPLVTDHangHai"] + "");
             en.TenTau = row["TenTau"] + "";
             en.BienSoTau = row["BienSoTau"] + "";
-            en.NgayCapPhepTanSo = Common.ParseDateTime(row["NgayCapPhepTanSo"] + "");
+            en.NgayCapPhepTanSo = Common.ParseDateTime(row["NgayCapPhepTanSo"]);
             en.IDLoaiPhuongTien = Common.ParseGuid(row["IDLoaiPhuongTien"] + "");
             en.NguoiSuDung = row["NguoiSuDung"] + "";
             en.IDChucDanh = Common.ParseGuid(row["IDChucDanh"] + "");
@@ -1556,7 +1556,7 @@ namespace GALRIVAN.Fensatro.Mapping
             Sync en = new Sync();
             en.Id = Common.ParseGuid(row["IDSync"] + "");
             en.IDSite = Common.ParseGuid(row["IDSite"] + "");
-            en.InTime = Common.ParseDateTime(row["InTime"] + "");
+            en.InTime = Common.ParseDateTime(row["InTime"]);
             return en;
         }
         public static DataRow ToDataRowSync(Sync en, DataRow row)
@@ -1601,7 +1601,7 @@ namespace GALRIVAN.Fensatro.Mapping
             TienDichVu en = new TienDichVu();
             en.Id = Common.ParseGuid(row["IDTienDichVu"] + "");
             en.IDLoaiPL = Common.ParseGuid(row["IDLoaiPL"] + "");
-            en.Ngay = Common.ParseDateTime(row["Ngay"] + "");
+            en.Ngay = Common.ParseDateTime(row["Ngay"]);
             // A DBNull or decimal TienDV throws InvalidCastException.
             en.TienDV = (double)row["TienDV"];
             return en;

@@ -157,13 +157,13 @@ namespace GALRIVAN.Fensatro.Tests
         }
 
         [Fact]
-        public void DateTimeRoundTripsUnderDayFirstCulture()
+        public void DateTimeKeepsItsFractionAndDateTextParsesUnderDayFirstCulture()
         {
             CultureInfo saved = CultureInfo.CurrentCulture;
             CultureInfo.CurrentCulture = new CultureInfo("vi-VN");
             try
             {
-                DateTime date = new DateTime(2024, 3, 25, 14, 5, 9);
+                DateTime date = new DateTime(2024, 3, 25, 14, 5, 9, 731);
                 DataTable table = Table("Sync");
                 DataRow row = FilledRow(table);
                 row["InTime"] = date;
@@ -171,6 +171,13 @@ namespace GALRIVAN.Fensatro.Tests
                 Sync en = MappingLocalEntityDataRow.ToEntitySync(row);
                 Assert.Equal(date, en.InTime);
                 Assert.Equal(date, MappingLocalEntityDataRow.ToDataRowSync(en, table.NewRow())["InTime"]);
+
+                DataTable text = new DataTable();
+                text.Columns.Add("IDSync");
+                text.Columns.Add("IDSite");
+                text.Columns.Add("InTime");
+                DataRow textRow = text.Rows.Add("", "", "25/03/2024 14:05:09");
+                Assert.Equal(new DateTime(2024, 3, 25, 14, 5, 9), MappingLocalEntityDataRow.ToEntitySync(textRow).InTime);
             }
             finally
             {

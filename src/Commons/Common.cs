@@ -3,9 +3,9 @@ using System.Globalization;
 namespace GALRIVAN.Commons
 {
     /// <summary>
-    /// Parse helpers for the text form of a DataRow cell. The mappers hand in row["X"] + "", so a
-    /// DBNull cell arrives as "". Text that does not parse, "" included, gives the type's default
-    /// instead of throwing.
+    /// Parse helpers for a DataRow cell. The mappers hand in row["X"] + "", so a DBNull cell
+    /// arrives as "", except that ParseDateTime gets the cell itself. Text that does not parse, ""
+    /// included, gives the type's default instead of throwing.
     /// </summary>
     public class Common
     {
@@ -22,13 +22,17 @@ namespace GALRIVAN.Commons
             return result;
         }
         /// <summary>
-        /// A DateTime cell reaches here as the current culture's DateTime.ToString() text, so it is
-        /// parsed back in the current culture.
+        /// A DateTime cell is returned as it is, fraction of a second included. Any other cell is
+        /// parsed from its text in the current culture, and DBNull gives DateTime.MinValue.
         /// </summary>
-        public static DateTime ParseDateTime(string value)
+        public static DateTime ParseDateTime(object value)
         {
+            if (value is DateTime)
+            {
+                return (DateTime)value;
+            }
             DateTime result;
-            DateTime.TryParse(value, CultureInfo.CurrentCulture, DateTimeStyles.None, out result);
+            DateTime.TryParse(value + "", CultureInfo.CurrentCulture, DateTimeStyles.None, out result);
             return result;
         }
     }
