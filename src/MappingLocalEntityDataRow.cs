@@ -734,18 +734,14 @@ namespace GALRIVAN.Fensatro.Mapping
             row["GhiChu"] = en.GhiChu;
             return row;
         }
-        /// <summary>
-        /// The Module type is written fully qualified in both the signature and the constructor
-        /// call.
-        /// </summary>
-        public static GALRIVAN.Fensatro.Entities.Module ToEntityModule(DataRow row)
+        public static Module ToEntityModule(DataRow row)
         {
-            GALRIVAN.Fensatro.Entities.Module en = new GALRIVAN.Fensatro.Entities.Module();
+            Module en = new Module();
             en.Id = Common.ParseGuid(row["IDModule"] + "");
             en.ModuleName = row["ModuleName"] + "";
             return en;
         }
-        public static DataRow ToDataRowModule(GALRIVAN.Fensatro.Entities.Module en, DataRow row)
+        public static DataRow ToDataRowModule(Module en, DataRow row)
         {
             row["IDModule"] = en.Id;
             row["ModuleName"] = en.ModuleName;
@@ -1688,12 +1684,12 @@ namespace GALRIVAN.Fensatro.Mapping
             return row;
         }
         /// <summary>
-        /// The User type is written fully qualified. The Password column is copied verbatim in both
-        /// directions, with no transformation in this mapper.
+        /// The Password column is copied verbatim in both directions, with no transformation in this
+        /// mapper.
         /// </summary>
-        public static GALRIVAN.Fensatro.Entities.User ToEntityUser(DataRow row)
+        public static User ToEntityUser(DataRow row)
         {
-            GALRIVAN.Fensatro.Entities.User en = new GALRIVAN.Fensatro.Entities.User();
+            User en = new User();
             en.Id = Common.ParseGuid(row["IDUser"] + "");
             en.Username = row["Username"] + "";
             en.Password = row["Password"] + "";
@@ -1714,7 +1710,7 @@ namespace GALRIVAN.Fensatro.Mapping
         /// <summary>
         /// Copies Password into the row exactly as the entity holds it.
         /// </summary>
-        public static DataRow ToDataRowUser(GALRIVAN.Fensatro.Entities.User en, DataRow row)
+        public static DataRow ToDataRowUser(User en, DataRow row)
         {
             row["IDUser"] = en.Id;
             row["Username"] = en.Username;
